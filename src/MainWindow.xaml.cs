@@ -22,9 +22,7 @@ namespace Capitalize
                 TextInfo textInfo = CultureInfo.CurrentCulture.TextInfo;
                 // Lowering first matters because ToTitleCase leaves all-caps words unchanged, so
                 // "HELLO world" would stay "HELLO World".
-                string result = textInfo.ToTitleCase(input.ToLower());
-
-                ResultTextBlock.Text = result;
+                ResultTextBlock.Text = textInfo.ToTitleCase(input.ToLower());
             }
             else
             {
